@@ -19,12 +19,10 @@ public class splashscreen : MonoBehaviour
 	
 	public virtual IEnumerator Start() {
 		{
-			int startAlphaInt;
 			Color originalColor;
 			Color tempColor = originalColor = guiObject.color;
-			float startAlpha;
 			// Start fully transparent so the logo is hidden during the opening wait.
-			tempColor.a = startAlpha = startAlphaInt = 0;
+			tempColor.a = 0;
 			Color color;
 			guiObject.color = color = tempColor;
 		}
