@@ -42,8 +42,6 @@ public class splashscreen : MonoBehaviour
 	
 	public virtual IEnumerator FadeGUITexture(GUITexture guiObject, float timer, Fade fadeType)
 	{
-		float value = default;
-		
 		float start = fadeType == Fade.In ? 0 : 1;
 		float end = fadeType == Fade.In ? 1 : 0;
 		
@@ -61,7 +59,7 @@ public class splashscreen : MonoBehaviour
 				float alpha;
 				// Alpha is halved, so a full fade in peaks at 0.5, the neutral full-brightness
 				// value for GUITexture colours.
-				tempColor.a = alpha = (value = Mathf.Lerp(start, end, i)*0.5f);
+				tempColor.a = alpha = Mathf.Lerp(start, end, i)*0.5f;
 				Color newColor;
 				guiObject.color = newColor = tempColor;
 			}
